@@ -37,7 +37,7 @@ internal class MyType {
         Numero_2 = numbers_pkg.make_value__2(1d)._deep_clone();
         Numero_5 = numbers_pkg.make_value__2(0d)._deep_clone();
         while (true) {
-            if (numbers_pkg.Oeq(Numero_5, i_numbers)) {
+            if (numbers_pkg.Oeq(Numero_5, i_numbers) || numbers_pkg.Ogt(Numero_3, i_numbers)) {
                 break;
             }
             if (numbers_pkg.Olt(Valor.Get_Value(Numero_2), Valor.Get_Value(Numero_3))) {
