@@ -2,7 +2,6 @@ using System;
 
 internal class MyType {
     internal static System.Random random_generator;
-    // PUBLIC SUBPROGRAMS
     public static void Main() {
         random_generator = new System.Random();
         ada_interpreter_pkg.adainit();
